@@ -1240,4 +1240,316 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             }    
             
         }
+
+        /// <summary>
+        /// Message asking for the whole service state.
+        /// </summary>
+        [System.ComponentModel.Description("Gets the BASIC Stamp's whole state.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class Get : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Dss.ServiceModel.Dssp.GetRequestType, Microsoft.Ccr.Core.PortSet<Microsoft.Robotics.Services.BasicStamp2.Proxy.BasicStampState, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for Get.
+            /// </summary>
+            public Get()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for Get that takes its body.
+            /// </summary>
+            public Get(Microsoft.Dss.ServiceModel.Dssp.GetRequestType body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message replacing the whole service state with its body.
+        /// </summary>
+        [System.ComponentModel.Description("Replaces the BASIC Stamp's whole state.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class Replace : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.BasicStampState, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultReplaceResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for Replace.
+            /// </summary>
+            public Replace()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for Replace that takes its body.
+            /// </summary>
+            public Replace(Microsoft.Robotics.Services.BasicStamp2.Proxy.BasicStampState body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message asking for notifications to be posted to its notification port.
+        /// </summary>
+        [System.ComponentModel.Description("Subscribes to the BASIC Stamp's notifications.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class Subscribe : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.SubscribeResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for Subscribe.
+            /// </summary>
+            public Subscribe()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for Subscribe that takes its body.
+            /// </summary>
+            public Subscribe(Microsoft.Dss.ServiceModel.Dssp.SubscribeRequestType body)
+                : base(body)
+            {
+            }
+
+            /// <summary>
+            /// The port that notifications are posted to.
+            /// </summary>
+            private Microsoft.Ccr.Core.IPort _notificationPort;
+            /// <summary>
+            /// The port that notifications are posted to.
+            /// </summary>
+            public Microsoft.Ccr.Core.IPort NotificationPort
+            {
+                get{ return _notificationPort; }
+                set{ _notificationPort = value; }
+            }
+        }
+
+        /// <summary>
+        /// Message asking for the current configuration.
+        /// </summary>
+        [System.ComponentModel.Description("Queries the BASIC Stamp's configuration.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class QueryConfig : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Config, Microsoft.Ccr.Core.PortSet<Microsoft.Robotics.Services.BasicStamp2.Proxy.Config, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for QueryConfig.
+            /// </summary>
+            public QueryConfig()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for QueryConfig that takes its body.
+            /// </summary>
+            public QueryConfig(Microsoft.Robotics.Services.BasicStamp2.Proxy.Config body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message asking for the current sensor values.
+        /// </summary>
+        [System.ComponentModel.Description("Queries the BASIC Stamp's infrared and whisker sensors.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class QueryInfraRed : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors, Microsoft.Ccr.Core.PortSet<Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for QueryInfraRed.
+            /// </summary>
+            public QueryInfraRed()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for QueryInfraRed that takes its body.
+            /// </summary>
+            public QueryInfraRed(Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message asking for the current motor speeds.
+        /// </summary>
+        [System.ComponentModel.Description("Queries the BASIC Stamp's motor speeds.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class QueryMotorSpeed : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed, Microsoft.Ccr.Core.PortSet<Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for QueryMotorSpeed.
+            /// </summary>
+            public QueryMotorSpeed()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for QueryMotorSpeed that takes its body.
+            /// </summary>
+            public QueryMotorSpeed(Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message setting the configuration to its body.
+        /// </summary>
+        [System.ComponentModel.Description("Updates the BASIC Stamp's configuration.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class UpdateConfig : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Config, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for UpdateConfig.
+            /// </summary>
+            public UpdateConfig()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for UpdateConfig that takes its body.
+            /// </summary>
+            public UpdateConfig(Microsoft.Robotics.Services.BasicStamp2.Proxy.Config body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message setting the motor speeds given in its body.
+        /// </summary>
+        [System.ComponentModel.Description("Sets the BASIC Stamp's motor speeds.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class UpdateMotorSpeed : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for UpdateMotorSpeed.
+            /// </summary>
+            public UpdateMotorSpeed()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for UpdateMotorSpeed that takes its body.
+            /// </summary>
+            public UpdateMotorSpeed(Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message reporting new sensor values; also sent to subscribers as a notification.
+        /// </summary>
+        [System.ComponentModel.Description("Indicates that the BASIC Stamp's sensors changed.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class SensorsChanged : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for SensorsChanged.
+            /// </summary>
+            public SensorsChanged()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for SensorsChanged that takes its body.
+            /// </summary>
+            public SensorsChanged(Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message setting the operational mode to its body.
+        /// </summary>
+        [System.ComponentModel.Description("Switches the BASIC Stamp between autonomous and PC-controlled mode.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class UpdateAutonomousMode : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.AutonomousMode, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for UpdateAutonomousMode.
+            /// </summary>
+            public UpdateAutonomousMode()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for UpdateAutonomousMode that takes its body.
+            /// </summary>
+            public UpdateAutonomousMode(Microsoft.Robotics.Services.BasicStamp2.Proxy.AutonomousMode body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message setting the I/O pins given in its body.
+        /// </summary>
+        [System.ComponentModel.Description("Sets up to two of the BASIC Stamp's I/O pins.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class SetPins : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Pins, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for SetPins.
+            /// </summary>
+            public SetPins()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for SetPins that takes its body.
+            /// </summary>
+            public SetPins(Microsoft.Robotics.Services.BasicStamp2.Proxy.Pins body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message playing the tone given in its body.
+        /// </summary>
+        [System.ComponentModel.Description("Plays a tone on the BASIC Stamp's speaker.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class PlayTone : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Tone, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for PlayTone.
+            /// </summary>
+            public PlayTone()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for PlayTone that takes its body.
+            /// </summary>
+            public PlayTone(Microsoft.Robotics.Services.BasicStamp2.Proxy.Tone body)
+                : base(body)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Message running the built-in behaviour given in its body.
+        /// </summary>
+        [System.ComponentModel.Description("Executes one of the BASIC Stamp's pre-defined behaviors.")]
+        [System.Xml.Serialization.XmlTypeAttribute(IncludeInSchema=false)]
+        public class ExecuteBehavior : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<Microsoft.Robotics.Services.BasicStamp2.Proxy.Behavior, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+        {
+            /// <summary>
+            /// Default constructor for ExecuteBehavior.
+            /// </summary>
+            public ExecuteBehavior()
+            {
+            }
+
+            /// <summary>
+            /// Constructor for ExecuteBehavior that takes its body.
+            /// </summary>
+            public ExecuteBehavior(Microsoft.Robotics.Services.BasicStamp2.Proxy.Behavior body)
+                : base(body)
+            {
+            }
+        }
 }
