@@ -1,6 +1,6 @@
 // Stand-in for the message-passing runtime's port library (Microsoft.Ccr.Core), which no package
 // registry serves. It is plain and synchronous: there is no dispatcher and no thread; a posted item
-// waits in its port until a caller takes it.
+// waits in its port until a caller takes it, or goes at once to the receiver registered there.
 
 namespace Microsoft.Ccr.Core
 {
@@ -21,13 +21,17 @@ namespace Microsoft.Ccr.Core
     public class Port<T> : Microsoft.Ccr.Core.IPort
     {
         private readonly System.Collections.Generic.Queue<T> _items = new System.Collections.Generic.Queue<T>();
+        private System.Action<T> _receiver;
 
         /// <summary>
-        /// Posts an item; it waits in the port until a caller takes it.
+        /// Posts an item: the registered receiver runs on it at once; without one it waits in the port.
         /// </summary>
         public virtual void Post(T item)
         {
-            _items.Enqueue(item);
+            if (_receiver != null)
+                _receiver(item);
+            else
+                _items.Enqueue(item);
         }
 
         /// <summary>
@@ -36,6 +40,14 @@ namespace Microsoft.Ccr.Core
         public virtual bool Test(out T item)
         {
             return _items.TryDequeue(out item);
+        }
+
+        /// <summary>
+        /// Registers the receiver that every later post runs; null removes it, so items wait again.
+        /// </summary>
+        public virtual void RegisterReceiver(System.Action<T> receiver)
+        {
+            _receiver = receiver;
         }
 
         /// <summary>
