@@ -30,7 +30,12 @@ namespace Microsoft.Robotics.Services.BasicStamp2
             Receive<Microsoft.Robotics.Services.BasicStamp2.Proxy.Get>(op => op.ResponsePort.Post((Microsoft.Robotics.Services.BasicStamp2.Proxy.BasicStampState)_state.Clone()));
             Receive<Microsoft.Robotics.Services.BasicStamp2.Proxy.Replace>(op =>
             {
-                _state = op.Body;
+                // The service keeps its own copy; a member the new state leaves out starts empty,
+                // as it does when the service starts.
+                _state = (Microsoft.Robotics.Services.BasicStamp2.Proxy.BasicStampState)op.Body.Clone();
+                _state.Configuration = _state.Configuration ?? new Microsoft.Robotics.Services.BasicStamp2.Proxy.Config();
+                _state.MotorSpeed = _state.MotorSpeed ?? new Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed();
+                _state.Sensors = _state.Sensors ?? new Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors();
                 op.ResponsePort.Post(new Microsoft.Dss.ServiceModel.Dssp.DefaultReplaceResponseType());
             });
             Receive<Microsoft.Robotics.Services.BasicStamp2.Proxy.QueryConfig>(op => op.ResponsePort.Post((Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)_state.Configuration.Clone()));
@@ -97,10 +102,13 @@ namespace Microsoft.Robotics.Services.BasicStamp2
 
         private void Update<TOperation, TBody>(System.Action<TBody> apply)
             where TOperation : Microsoft.Dss.ServiceModel.Dssp.DsspOperation<TBody, Microsoft.Ccr.Core.PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType, W3C.Soap.Fault>>
+            where TBody : Microsoft.Dss.Core.IDssSerializable
         {
             Receive<TOperation>(op =>
             {
-                apply(op.Body);
+                // A copy of the body, so that the caller's later changes to it reach neither the
+                // state nor the board.
+                apply((TBody)op.Body.Clone());
                 op.ResponsePort.Post(new Microsoft.Dss.ServiceModel.Dssp.DefaultUpdateResponseType());
             });
         }

@@ -22,6 +22,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
         {
             BasicStampState state = new BasicStampState { Configuration = new Config { SerialPort = 5 }, FrameCounter = 12, MotorSpeed = new MotorSpeed(0.1, 0.2), Sensors = new Sensors(false, true, false, false) };
             Assert.IsType<DefaultReplaceResponseType>(Ops.Replace(state).Test());
+            state.Configuration.SerialPort = 9;
+            state.FrameCounter = 13;
 
             BasicStampState read = Assert.IsType<BasicStampState>(Ops.Get().Test());
             Assert.NotSame(state, read);
@@ -32,9 +34,22 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
         }
 
         [Fact]
+        public void DefaultReplacementLeavesEveryOperationAnswering()
+        {
+            Assert.IsType<DefaultReplaceResponseType>(Ops.Replace().Test());
+
+            Assert.Equal(0, Assert.IsType<Config>(Ops.QueryConfig().Test()).SerialPort);
+            Assert.False(Assert.IsType<Sensors>(Ops.QueryInfraRed(null).Test()).IRLeft);
+            Assert.Null(Assert.IsType<MotorSpeed>(Ops.QueryMotorSpeed(null).Test()).LeftSpeed);
+            Assert.IsType<DefaultUpdateResponseType>(Ops.UpdateMotorSpeed(0.5, 0.5).Test());
+        }
+
+        [Fact]
         public void UpdatedConfigIsQueriedBack()
         {
-            Assert.IsType<DefaultUpdateResponseType>(Ops.UpdateConfig(new Config { SerialPort = 3, Delay = 20 }).Test());
+            Config config = new Config { SerialPort = 3, Delay = 20 };
+            Assert.IsType<DefaultUpdateResponseType>(Ops.UpdateConfig(config).Test());
+            config.SerialPort = 4;
 
             Config read = Assert.IsType<Config>(Ops.QueryConfig().Test());
             Assert.Equal(3, read.SerialPort);
