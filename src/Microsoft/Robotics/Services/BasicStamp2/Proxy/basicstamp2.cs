@@ -233,15 +233,14 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 // Nested objects are cloned rather than shared, so later changes to the source
                 // state's Configuration, MotorSpeed or Sensors do not reach the target. A null
                 // member stays null in the target.
-                typedObject.Configuration = this.Configuration == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)((Microsoft.Dss.Core.IDssSerializable)this.Configuration).Clone();
-                // Value-type members are copied directly; the casts do not change the values.
-                typedObject.AutonomousMode = (System.Boolean)this.AutonomousMode;
-                typedObject.Connected = (System.Boolean)this.Connected;
-                typedObject.FrameCounter = (System.Int32)this.FrameCounter;
-                typedObject.ConnectAttempts = (System.Int32)this.ConnectAttempts;
-                typedObject.MotorSpeed = this.MotorSpeed == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)((Microsoft.Dss.Core.IDssSerializable)this.MotorSpeed).Clone();
-                typedObject.Sensors = this.Sensors == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)((Microsoft.Dss.Core.IDssSerializable)this.Sensors).Clone();
-                return;
+                typedObject.Configuration = this.Configuration == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)this.Configuration.Clone();
+                // Value-type members are copied directly.
+                typedObject.AutonomousMode = this.AutonomousMode;
+                typedObject.Connected = this.Connected;
+                typedObject.FrameCounter = this.FrameCounter;
+                typedObject.ConnectAttempts = this.ConnectAttempts;
+                typedObject.MotorSpeed = this.MotorSpeed == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)this.MotorSpeed.Clone();
+                typedObject.Sensors = this.Sensors == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)this.Sensors.Clone();
             }
         
             
@@ -255,14 +254,14 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 // one.
                 BasicStampState clone = new BasicStampState();
                 // Same deep-copy rule as CopyTo: each non-null nested object is cloned through
-                // IDssSerializable, each null member stays null.
-                clone.Configuration = this.Configuration == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)((Microsoft.Dss.Core.IDssSerializable)this.Configuration).Clone();
-                clone.AutonomousMode = (System.Boolean)this.AutonomousMode;
-                clone.Connected = (System.Boolean)this.Connected;
-                clone.FrameCounter = (System.Int32)this.FrameCounter;
-                clone.ConnectAttempts = (System.Int32)this.ConnectAttempts;
-                clone.MotorSpeed = this.MotorSpeed == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)((Microsoft.Dss.Core.IDssSerializable)this.MotorSpeed).Clone();
-                clone.Sensors = this.Sensors == null ? (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)((Microsoft.Dss.Core.IDssSerializable)this.Sensors).Clone();
+                // its own Clone, each null member stays null.
+                clone.Configuration = this.Configuration == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)this.Configuration.Clone();
+                clone.AutonomousMode = this.AutonomousMode;
+                clone.Connected = this.Connected;
+                clone.FrameCounter = this.FrameCounter;
+                clone.ConnectAttempts = this.ConnectAttempts;
+                clone.MotorSpeed = this.MotorSpeed == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)this.MotorSpeed.Clone();
+                clone.Sensors = this.Sensors == null ? null : (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)this.Sensors.Clone();
                 return clone;
             }
             
@@ -283,7 +282,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                     // The 1 flag tells Deserialize to read a nested Config (two Int32 values, 8
                     // bytes) right after it; a 0 flag means nothing follows for this member.
                     writer.Write((byte)1);
-                    ((Microsoft.Dss.Core.IDssSerializable)this.Configuration).Serialize(writer);
+                    this.Configuration.Serialize(writer);
                 }
                 // BinaryWriter writes each bool as one byte and each Int32 as four little-endian
                 // bytes, so these four fields always take 10 bytes.
@@ -298,14 +297,14 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 else
                 {
                     writer.Write((byte)1);
-                    ((Microsoft.Dss.Core.IDssSerializable)this.MotorSpeed).Serialize(writer);
+                    this.MotorSpeed.Serialize(writer);
                 }
                 if(this.Sensors == null)
                     writer.Write((byte)0);
                 else
                 {
                     writer.Write((byte)1);
-                    ((Microsoft.Dss.Core.IDssSerializable)this.Sensors).Serialize(writer);
+                    this.Sensors.Serialize(writer);
                 }
             }
                     
@@ -317,11 +316,9 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 // Reading must mirror Serialize field for field; the flag byte tells whether a
                 // Config body follows, and a zero flag reads nothing more for this member before
                 // moving on to the two booleans.
-                if(reader.ReadByte() == 0)
-                    {}
-                else
+                if(reader.ReadByte() != 0)
                 {
-                    this.Configuration = (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)((Microsoft.Dss.Core.IDssSerializable) new Microsoft.Robotics.Services.BasicStamp2.Proxy.Config()).Deserialize(reader);
+                    this.Configuration = (Microsoft.Robotics.Services.BasicStamp2.Proxy.Config)new Microsoft.Robotics.Services.BasicStamp2.Proxy.Config().Deserialize(reader);
                 }
                 this.AutonomousMode = reader.ReadBoolean();
                 this.Connected = reader.ReadBoolean();
@@ -329,19 +326,15 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 this.ConnectAttempts = reader.ReadInt32();
                 // The MotorSpeed flag is read only after both Int32 counters; changing the field
                 // order here without changing Serialize shifts every later read.
-                if(reader.ReadByte() == 0)
-                    {}
-                else
+                if(reader.ReadByte() != 0)
                 {
-                    this.MotorSpeed = (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)((Microsoft.Dss.Core.IDssSerializable) new Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed()).Deserialize(reader);
+                    this.MotorSpeed = (Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed)new Microsoft.Robotics.Services.BasicStamp2.Proxy.MotorSpeed().Deserialize(reader);
                 }
                 // Sensors is the last member on the wire; a stream cut short before this flag
                 // makes ReadByte throw EndOfStreamException.
-                if(reader.ReadByte() == 0)
-                    {}
-                else
+                if(reader.ReadByte() != 0)
                 {
-                    this.Sensors = (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)((Microsoft.Dss.Core.IDssSerializable) new Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors()).Deserialize(reader);
+                    this.Sensors = (Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors)new Microsoft.Robotics.Services.BasicStamp2.Proxy.Sensors().Deserialize(reader);
                 }
                 // Returns this same instance, filled in place, so callers can chain the call on a
                 // freshly created object as the nested reads above do.
@@ -404,9 +397,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 Config typedObject = target as Config;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.Delay = (System.Int32)this.Delay;
-                typedObject.SerialPort = (System.Int32)this.SerialPort;
-                return;
+                typedObject.Delay = this.Delay;
+                typedObject.SerialPort = this.SerialPort;
             }
         
             
@@ -418,8 +410,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             {
                 // Both members are ints, so a member-wise copy is a full copy.
                 Config clone = new Config();
-                clone.Delay = (System.Int32)this.Delay;
-                clone.SerialPort = (System.Int32)this.SerialPort;
+                clone.Delay = this.Delay;
+                clone.SerialPort = this.SerialPort;
                 return clone;
             }
             
@@ -563,11 +555,10 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 Sensors typedObject = target as Sensors;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.IRLeft = (System.Boolean)this.IRLeft;
-                typedObject.IRRight = (System.Boolean)this.IRRight;
-                typedObject.WhiskerLeft = (System.Boolean)this.WhiskerLeft;
-                typedObject.WhiskerRight = (System.Boolean)this.WhiskerRight;
-                return;
+                typedObject.IRLeft = this.IRLeft;
+                typedObject.IRRight = this.IRRight;
+                typedObject.WhiskerLeft = this.WhiskerLeft;
+                typedObject.WhiskerRight = this.WhiskerRight;
             }
         
             
@@ -579,10 +570,10 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             {
                 // All members are booleans, so a member-wise copy is a full copy.
                 Sensors clone = new Sensors();
-                clone.IRLeft = (System.Boolean)this.IRLeft;
-                clone.IRRight = (System.Boolean)this.IRRight;
-                clone.WhiskerLeft = (System.Boolean)this.WhiskerLeft;
-                clone.WhiskerRight = (System.Boolean)this.WhiskerRight;
+                clone.IRLeft = this.IRLeft;
+                clone.IRRight = this.IRRight;
+                clone.WhiskerLeft = this.WhiskerLeft;
+                clone.WhiskerRight = this.WhiskerRight;
                 return clone;
             }
             
@@ -692,9 +683,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
                 // Nullable doubles are value types, so null and set speeds both copy as they are.
-                typedObject.LeftSpeed = (System.Nullable<System.Double>)this.LeftSpeed;
-                typedObject.RightSpeed = (System.Nullable<System.Double>)this.RightSpeed;
-                return;
+                typedObject.LeftSpeed = this.LeftSpeed;
+                typedObject.RightSpeed = this.RightSpeed;
             }
         
             
@@ -706,8 +696,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             {
                 // A set speed and a null speed both carry over unchanged to the clone.
                 MotorSpeed clone = new MotorSpeed();
-                clone.LeftSpeed = (System.Nullable<System.Double>)this.LeftSpeed;
-                clone.RightSpeed = (System.Nullable<System.Double>)this.RightSpeed;
+                clone.LeftSpeed = this.LeftSpeed;
+                clone.RightSpeed = this.RightSpeed;
                 return clone;
             }
             
@@ -724,14 +714,14 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 else
                 {
                     writer.Write((byte)1);
-                    writer.Write((System.Double)LeftSpeed.Value);
+                    writer.Write(LeftSpeed.Value);
                 }
                 if(RightSpeed == null)
                     writer.Write((byte)0);
                 else
                 {
                     writer.Write((byte)1);
-                    writer.Write((System.Double)RightSpeed.Value);
+                    writer.Write(RightSpeed.Value);
                 }
             }
                     
@@ -742,16 +732,12 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             {
                 // The flag byte decides whether eight more bytes are read; a zero flag reads no
                 // double and moves straight to the next flag.
-                if(reader.ReadByte() == 0)
-                {}
-                else
-                    this.LeftSpeed = (System.Nullable<System.Double>)reader.ReadDouble();
+                if(reader.ReadByte() != 0)
+                    this.LeftSpeed = reader.ReadDouble();
                 // This flag must be read even when the left speed was absent, because Serialize
                 // always writes both flags.
-                if(reader.ReadByte() == 0)
-                {}
-                else
-                    this.RightSpeed = (System.Nullable<System.Double>)reader.ReadDouble();
+                if(reader.ReadByte() != 0)
+                    this.RightSpeed = reader.ReadDouble();
                 // Returns this instance after filling it in place.
                 return this;
             }    
@@ -797,8 +783,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 AutonomousMode typedObject = target as AutonomousMode;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.Mode = (System.Boolean)this.Mode;
-                return;
+                typedObject.Mode = this.Mode;
             }
         
             
@@ -809,7 +794,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             public virtual object Clone()
             {
                 AutonomousMode clone = new AutonomousMode();
-                clone.Mode = (System.Boolean)this.Mode;
+                clone.Mode = this.Mode;
                 return clone;
             }
             
@@ -947,11 +932,10 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 Pins typedObject = target as Pins;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.Pin1 = (System.Byte)this.Pin1;
-                typedObject.Op1 = (System.Byte)this.Op1;
-                typedObject.Pin2 = (System.Byte)this.Pin2;
-                typedObject.Op2 = (System.Byte)this.Op2;
-                return;
+                typedObject.Pin1 = this.Pin1;
+                typedObject.Op1 = this.Op1;
+                typedObject.Pin2 = this.Pin2;
+                typedObject.Op2 = this.Op2;
             }
         
             
@@ -962,10 +946,10 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             public virtual object Clone()
             {
                 Pins clone = new Pins();
-                clone.Pin1 = (System.Byte)this.Pin1;
-                clone.Op1 = (System.Byte)this.Op1;
-                clone.Pin2 = (System.Byte)this.Pin2;
-                clone.Op2 = (System.Byte)this.Op2;
+                clone.Pin1 = this.Pin1;
+                clone.Op1 = this.Op1;
+                clone.Pin2 = this.Pin2;
+                clone.Op2 = this.Op2;
                 return clone;
             }
             
@@ -1073,9 +1057,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 Tone typedObject = target as Tone;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.Frequency = (System.Int32)this.Frequency;
-                typedObject.Duration = (System.Int32)this.Duration;
-                return;
+                typedObject.Frequency = this.Frequency;
+                typedObject.Duration = this.Duration;
             }
         
             
@@ -1086,8 +1069,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             public virtual object Clone()
             {
                 Tone clone = new Tone();
-                clone.Frequency = (System.Int32)this.Frequency;
-                clone.Duration = (System.Int32)this.Duration;
+                clone.Frequency = this.Frequency;
+                clone.Duration = this.Duration;
                 return clone;
             }
             
@@ -1196,9 +1179,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
                 Behavior typedObject = target as Behavior;
                 if(typedObject == null)
                     throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
-                typedObject.Code = (System.Char)this.Code;
-                typedObject.Duration = (System.Int32)this.Duration;
-                return;
+                typedObject.Code = this.Code;
+                typedObject.Duration = this.Duration;
             }
         
             
@@ -1209,8 +1191,8 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             public virtual object Clone()
             {
                 Behavior clone = new Behavior();
-                clone.Code = (System.Char)this.Code;
-                clone.Duration = (System.Int32)this.Duration;
+                clone.Code = this.Code;
+                clone.Duration = this.Duration;
                 return clone;
             }
             
