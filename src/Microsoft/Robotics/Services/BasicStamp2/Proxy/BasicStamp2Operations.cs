@@ -357,8 +357,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             // operation's constructor, while the overloads that take a body create the operation
             // first and assign the body afterwards. Both paths end in the same state: an operation
             // with a non-null body whose response port is returned to the caller.
-            Microsoft.Dss.ServiceModel.Dssp.LookupRequestType req = new Microsoft.Dss.ServiceModel.Dssp.LookupRequestType();
-            Microsoft.Dss.ServiceModel.Dssp.DsspDefaultLookup op = new Microsoft.Dss.ServiceModel.Dssp.DsspDefaultLookup(req);
+            Microsoft.Dss.ServiceModel.Dssp.DsspDefaultLookup op = new Microsoft.Dss.ServiceModel.Dssp.DsspDefaultLookup(new Microsoft.Dss.ServiceModel.Dssp.LookupRequestType());
             this.Post(op);
             // The response port is returned after the operation has been posted, so a reply can
             // arrive before the caller attaches a receiver. CCR ports queue posted messages until
@@ -389,8 +388,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         /// <returns>DefaultDropResponseType from service or its fault port</returns>
         public virtual PortSet<Microsoft.Dss.ServiceModel.Dssp.DefaultDropResponseType, W3C.Soap.Fault> DsspDefaultDrop()
         {
-            Microsoft.Dss.ServiceModel.Dssp.DropRequestType req = new Microsoft.Dss.ServiceModel.Dssp.DropRequestType();
-            Microsoft.Dss.ServiceModel.Dssp.DsspDefaultDrop op = new Microsoft.Dss.ServiceModel.Dssp.DsspDefaultDrop(req);
+            Microsoft.Dss.ServiceModel.Dssp.DsspDefaultDrop op = new Microsoft.Dss.ServiceModel.Dssp.DsspDefaultDrop(new Microsoft.Dss.ServiceModel.Dssp.DropRequestType());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -414,8 +412,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         /// <returns>BasicStampState from service or its fault port</returns>
         public virtual PortSet<BasicStampState, W3C.Soap.Fault> Get()
         {
-            Microsoft.Dss.ServiceModel.Dssp.GetRequestType req = new Microsoft.Dss.ServiceModel.Dssp.GetRequestType();
-            Get op = new Get(req);
+            Get op = new Get(new Microsoft.Dss.ServiceModel.Dssp.GetRequestType());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -442,8 +439,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             // With no argument, this sends a newly constructed BasicStampState as the replacement.
             // The service then receives a default state rather than the state the caller currently
             // holds, so callers that mean to keep settings should pass their own state object.
-            BasicStampState req = new BasicStampState();
-            Replace op = new Replace(req);
+            Replace op = new Replace(new BasicStampState());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -505,8 +501,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // An empty Config is sent as the request body. The configuration itself comes back on
             // the response port, not in this body.
-            Config req = new Config();
-            QueryConfig op = new QueryConfig(req);
+            QueryConfig op = new QueryConfig(new Config());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -534,8 +529,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             // whiskerLeft, whiskerRight, which matches the Sensors constructor's parameter order.
             // Swapping arguments at a call site swaps them in the request without any error,
             // because all four are of type bool.
-            Sensors req = new Sensors(iRLeft, iRRight, whiskerLeft, whiskerRight);
-            QueryInfraRed op = new QueryInfraRed(req);
+            QueryInfraRed op = new QueryInfraRed(new Sensors(iRLeft, iRRight, whiskerLeft, whiskerRight));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -561,8 +555,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // Either speed may be null, and the nulls are passed through to MotorSpeed unchanged.
             // This method does no range check on either value.
-            MotorSpeed req = new MotorSpeed(leftSpeed, rightSpeed);
-            QueryMotorSpeed op = new QueryMotorSpeed(req);
+            QueryMotorSpeed op = new QueryMotorSpeed(new MotorSpeed(leftSpeed, rightSpeed));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -588,8 +581,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // With no argument, this sends a newly constructed Config as the update, not the
             // configuration the service currently holds.
-            Config req = new Config();
-            UpdateConfig op = new UpdateConfig(req);
+            UpdateConfig op = new UpdateConfig(new Config());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -615,8 +607,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // Both nullable speeds go into the request as given. Any limiting or interpretation of
             // null happens outside this class.
-            MotorSpeed req = new MotorSpeed(leftSpeed, rightSpeed);
-            UpdateMotorSpeed op = new UpdateMotorSpeed(req);
+            UpdateMotorSpeed op = new UpdateMotorSpeed(new MotorSpeed(leftSpeed, rightSpeed));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -642,8 +633,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // The flags are passed in the same order as in QueryInfraRed. Here the Sensors body is
             // sent as an update rather than as a query.
-            Sensors req = new Sensors(iRLeft, iRRight, whiskerLeft, whiskerRight);
-            SensorsChanged op = new SensorsChanged(req);
+            SensorsChanged op = new SensorsChanged(new Sensors(iRLeft, iRRight, whiskerLeft, whiskerRight));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -669,8 +659,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // A default AutonomousMode is sent when no body is given, so the resulting mode is
             // whatever that type's constructor produces.
-            AutonomousMode req = new AutonomousMode();
-            UpdateAutonomousMode op = new UpdateAutonomousMode(req);
+            UpdateAutonomousMode op = new UpdateAutonomousMode(new AutonomousMode());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -696,8 +685,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // The HTTP operations follow the same pattern as the others: the request is posted
             // through this port, and the reply or Fault comes back on the returned port.
-            Microsoft.Dss.Core.DsspHttp.HttpGetRequestType req = new Microsoft.Dss.Core.DsspHttp.HttpGetRequestType();
-            Microsoft.Dss.Core.DsspHttp.HttpGet op = new Microsoft.Dss.Core.DsspHttp.HttpGet(req);
+            Microsoft.Dss.Core.DsspHttp.HttpGet op = new Microsoft.Dss.Core.DsspHttp.HttpGet(new Microsoft.Dss.Core.DsspHttp.HttpGetRequestType());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -721,8 +709,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         /// <returns>HttpResponseType from service or its fault port</returns>
         public virtual PortSet<Microsoft.Dss.Core.DsspHttp.HttpResponseType, W3C.Soap.Fault> HttpPost()
         {
-            Microsoft.Dss.Core.DsspHttp.HttpPostRequestType req = new Microsoft.Dss.Core.DsspHttp.HttpPostRequestType();
-            Microsoft.Dss.Core.DsspHttp.HttpPost op = new Microsoft.Dss.Core.DsspHttp.HttpPost(req);
+            Microsoft.Dss.Core.DsspHttp.HttpPost op = new Microsoft.Dss.Core.DsspHttp.HttpPost(new Microsoft.Dss.Core.DsspHttp.HttpPostRequestType());
             this.Post(op);
             return op.ResponsePort;
         }
@@ -748,8 +735,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // The arguments are paired as (pin1, op1) and (pin2, op2) and passed to Pins in that
             // order. This method does not check any byte value.
-            Pins req = new Pins(pin1, op1, pin2, op2);
-            SetPins op = new SetPins(req);
+            SetPins op = new SetPins(new Pins(pin1, op1, pin2, op2));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -775,8 +761,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // The frequency and duration are passed to Tone unchanged. Zero or negative values are
             // not rejected here.
-            Tone req = new Tone(frequency, duration);
-            PlayTone op = new PlayTone(req);
+            PlayTone op = new PlayTone(new Tone(frequency, duration));
             this.Post(op);
             return op.ResponsePort;
         }
@@ -802,8 +787,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
         {
             // The behaviour code and duration are passed to Behavior unchanged. This method does
             // not check either value.
-            Behavior req = new Behavior(code, duration);
-            ExecuteBehavior op = new ExecuteBehavior(req);
+            ExecuteBehavior op = new ExecuteBehavior(new Behavior(code, duration));
             this.Post(op);
             return op.ResponsePort;
         }

@@ -33,8 +33,7 @@ namespace Microsoft.Robotics.Services.BasicStamp2.Proxy
             {
                 // The loader reads the service summaries from the contract assembly's own
                 // metadata, so the result follows the types declared in this assembly.
-                Microsoft.Dss.Services.ContractManager.ServiceSummaryLoader loader;
-                loader = new Microsoft.Dss.Services.ContractManager.ServiceSummaryLoader();
+                Microsoft.Dss.Services.ContractManager.ServiceSummaryLoader loader = new Microsoft.Dss.Services.ContractManager.ServiceSummaryLoader();
 
                 // get the service description from the assembly
                 return loader.GetServiceSummaries(typeof(Contract).Assembly);
