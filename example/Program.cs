@@ -27,8 +27,7 @@ namespace ProxyExample
         }
 
         /// <summary>
-        /// Jobs 1 and 2: each service started through its own contract, then each contract's
-        /// service model.
+        /// Each service started through its own contract, then each contract's service model.
         /// </summary>
         private static void StartServices()
         {
@@ -49,7 +48,7 @@ namespace ProxyExample
         }
 
         /// <summary>
-        /// Jobs 3 to 10: the BASIC Stamp 2 service driven through its operations port only.
+        /// The BASIC Stamp 2 service driven through its operations port only.
         /// </summary>
         private static void DriveRobot()
         {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
 {
     /// <summary>
-    /// Jobs 1 and 2, for each of the four contracts.
+    /// Starting a service and listing its service model, for each of the four contracts.
     /// </summary>
     public class ContractTests
     {

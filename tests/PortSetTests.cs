@@ -6,7 +6,7 @@ using Xunit;
 namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
 {
     /// <summary>
-    /// The port set that jobs 3 to 10 rest on.
+    /// The port set that every operation is posted through.
     /// </summary>
     public class PortSetTests
     {

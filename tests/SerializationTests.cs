@@ -7,7 +7,7 @@ using Xunit;
 namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
 {
     /// <summary>
-    /// Job 11: state and messages carried between nodes.
+    /// State and messages carried between nodes.
     /// </summary>
     public class SerializationTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Microsoft.Robotics.Services.BasicStamp2.Proxy.Tests
 {
     /// <summary>
-    /// Jobs 3 to 10, through BasicStamp2Operations against the stand-in service.
+    /// Every operation, through BasicStamp2Operations against the stand-in service.
     /// </summary>
     public class ServiceTests
     {
